@@ -3,8 +3,7 @@ using System;
 namespace CMEClearingMessages
 {
     /// <summary>
-    /// Authority view row. Unlike the neighbouring fields, MenuName carries no comment; it appears
-    /// to be the display name for MenuID.
+    /// Authority view row.
     /// </summary>
     public class AuthoritiesVM
     {

@@ -61,9 +61,6 @@ namespace CMEClearingMessages
         public static string SaleHandler = "SalesManagementHandler";
         //用户管理Handler
         public static string PortalUserManagerHandler = "PortalUserManagerHandler"; 
-        /// <summary>
-        /// Handlers from here on carry no comment and their purpose follows only from the name.
-        /// </summary>
         public static String UserManagerHandler = "UserManagerHandler";
         public static string TradeHandler = "TradeHandler";
         public static string FeeGroupManagementHandler = "FeeGroupManagementHandler";

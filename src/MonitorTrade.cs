@@ -93,7 +93,7 @@ namespace CMEClearingMessages
         /// </summary>
         public string UpperNo { get; set; }
         /// <summary>
-        /// Nullable with no comment; it sits beside InsertDT and InsertDateStr.
+        /// InsertDate
         /// </summary>
         public DateTime? InsertDate { get; set; }
         /// <summary>

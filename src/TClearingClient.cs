@@ -310,9 +310,6 @@ namespace CMEClearingMessages
             get { return this._delarecloseout; }
             set { this._delarecloseout = value; }
         }
-        /// <summary>
-        /// Auto properties added next to the field-backed ones.
-        /// </summary>
         public string SalesPersonCode { get; set; }
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace CMEClearingMessages
         
         /// <summary>
         /// Public field, not a property, created empty with each instance so callers can add tiers
-        /// without a null check; TDiscount is not marked Serializable, unlike TContract.
+        /// without a null check.
         /// </summary>
         public List<TDiscountList> discountList = new List<TDiscountList>();
         private String _discountname;

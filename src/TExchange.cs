@@ -52,9 +52,6 @@ namespace CMEClearingMessages
             set { _description = value; }
         }
 
-        /// <summary>
-        /// Auto-property with no length note, unlike the other codes in this class.
-        /// </summary>
         public string SegType { get; set; }
     }
 }

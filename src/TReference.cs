@@ -8,9 +8,6 @@ namespace CMEClearingMessages
     [Serializable]
     public class TReference
     {
-        /// <summary>
-        /// The backing field is declared at the end of the class; moving it changes nothing.
-        /// </summary>
         public string ReferenceValue { 
             get { return _referencevalue; } 
             set { _referencevalue = value; }
@@ -59,9 +56,6 @@ namespace CMEClearingMessages
             get { return _description; }
             set { _description = value; }
         }
-        /// <summary>
-        /// Backs ReferenceValue, declared at the top of the class.
-        /// </summary>
         private string _referencevalue;
     }
 }

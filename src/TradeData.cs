@@ -3,9 +3,9 @@ using System;
 namespace CMEClearingMessages
 {
     /// <summary>
-    /// Trade report row. Unlike TradeRegisterData, its quantities, prices and dates are typed.
-    /// Multiplier is the contract size, so 2 lots at price 10 with multiplier 50 make a notional of
-    /// 1000.
+    /// Trade report row. Unlike TradeRegisterData, LastQty, LastPx, Multiplier, TrdDt and BizDt are
+    /// typed; StrikePx and InsertDate stay strings.
+    /// Multiplier is the contract size.
     /// </summary>
     public class TradeData
     {
